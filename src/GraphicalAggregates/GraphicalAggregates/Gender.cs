@@ -1,0 +1,4 @@
+namespace GraphicalAggregates
+{
+    public enum Gender { Male, Female }
+}
