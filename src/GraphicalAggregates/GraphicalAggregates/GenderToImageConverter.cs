@@ -11,9 +11,7 @@ namespace GraphicalAggregates
         {
             Gender gender = (Gender)value;
 
-            var result = gender == Gender.Male ? new BitmapImage(new Uri("male.jpg", UriKind.Relative)) : new BitmapImage(new Uri("female.jpg", UriKind.Relative));
-
-            return result;
+            return gender == Gender.Male ? new BitmapImage(new Uri("male.jpg", UriKind.Relative)) : new BitmapImage(new Uri("female.jpg", UriKind.Relative));
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
