@@ -15,7 +15,7 @@ namespace GraphicalAggregates.Tests
         }
 
         [Fact]
-        public void CountIsZeroWhereNobodyHasAGender()
+        public void CountIsZeroWhenThereAreNoPersons()
         {
             Assert.Equal(0.0, EnumCountCalc.FemaleCount(new List<Person>()));
         }
